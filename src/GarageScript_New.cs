@@ -100,6 +100,11 @@ public partial class GarageScript_New : MonoBehaviour {
 	
 	public AudioClip tabSound;
 	
+	void Start()
+	{
+		RequestInterstitial();
+	}
+	
 	
 	#region Ad events
 	//###code added for Ads control

@@ -1,0 +1,34 @@
+using System;
+using System.IO;
+using System.Reflection;
+using Xunit;
+
+public class GarageScriptTests
+{
+	// The lines that the action prints, where Unity's console would show them.
+	static string[] Printed(Action action)
+	{
+		var output = new StringWriter();
+		var console = Console.Out;
+		Console.SetOut(output);
+		try { action(); }
+		finally { Console.SetOut(console); }
+		return output.ToString().Split(Environment.NewLine, StringSplitOptions.RemoveEmptyEntries);
+	}
+
+	// Creates the script and sends it Start by name, as Unity does.
+	static GarageScript_New Started()
+	{
+		var garage = new GarageScript_New();
+		Printed(() => typeof(GarageScript_New).GetMethod("Start", BindingFlags.Instance | BindingFlags.NonPublic).Invoke(garage, null));
+		return garage;
+	}
+
+	[Fact]
+	public void StartLoadsAnAdForThisPlatformWithTheTestDevice()
+	{
+		var ad = Started().interstitial;
+		Assert.Equal("unexpected_platform", ad.AdUnitId);
+		Assert.Contains("YOUR_TEST_DEVICE_ID", ad.Request.TestDevices);
+	}
+}

@@ -128,6 +128,12 @@ public partial class GarageScript_New : MonoBehaviour {
 		interstitial.OnAdOpening += HandleInterstitialOpened;
 		// Called when the ad is closed.
 		interstitial.OnAdClosed+= HandleInterstitialClosed;
+		// Called when an ad request has loaded.
+		interstitial.OnAdLoaded += HandleInterstitialLoaded;
+		// Called when an ad request failed to load.
+		interstitial.OnAdFailedToLoad += HandleInterstitialFailedToLoad;
+		// Called when the ad click caused the user to leave the application.
+		interstitial.OnAdLeavingApplication += HandleInterstitialLeftApplication;
 		interstitial.LoadAd(request);
 	
 	}

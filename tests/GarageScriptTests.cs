@@ -1,6 +1,7 @@
 using System;
 using System.IO;
 using System.Reflection;
+using GoogleMobileAds.Api;
 using Xunit;
 
 public class GarageScriptTests
@@ -30,5 +31,30 @@ public class GarageScriptTests
 		var ad = Started().interstitial;
 		Assert.Equal("unexpected_platform", ad.AdUnitId);
 		Assert.Contains("YOUR_TEST_DEVICE_ID", ad.Request.TestDevices);
+	}
+
+	[Theory]
+	[InlineData(true, "HandleInterstitialOpened event received")]
+	[InlineData(false, "HandleInterstitialClosed event received")]
+	public void OpeningOrClosingLogsAndLoadsAFreshAd(bool opening, string line)
+	{
+		var garage = Started();
+		var shown = garage.interstitial;
+		var printed = Printed(() => (opening ? shown.OnAdOpening : shown.OnAdClosed)(shown, EventArgs.Empty));
+		Assert.NotSame(shown, garage.interstitial);
+		Assert.Equal(new[] { line, "HandleInterstitialLoaded event received" }, printed);
+	}
+
+	[Fact]
+	public void FailedLoadAndLeavingAreLoggedAndKeepTheAd()
+	{
+		var garage = Started();
+		var ad = garage.interstitial;
+		var printed = Printed(() => {
+			ad.OnAdFailedToLoad(ad, new AdFailedToLoadEventArgs { Message = "No fill" });
+			ad.OnAdLeavingApplication(ad, EventArgs.Empty);
+		});
+		Assert.Same(ad, garage.interstitial);
+		Assert.Equal(new[] { "HandleInterstitialFailedToLoad event received with message: No fill", "HandleInterstitialLeftApplication event received" }, printed);
 	}
 }

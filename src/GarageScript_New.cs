@@ -159,6 +159,9 @@ public partial class GarageScript_New : MonoBehaviour {
 	{
 		
 		print("HandleInterstitialClosed event received");
+		// Release the closed ad and the one loaded while it was shown.
+		((InterstitialAd)sender).Destroy();
+		interstitial.Destroy();
 		RequestInterstitial();
 	}
 	

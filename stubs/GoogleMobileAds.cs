@@ -23,6 +23,13 @@ namespace GoogleMobileAds.Api
 			Request = request;
 			OnAdLoaded?.Invoke(this, EventArgs.Empty);
 		}
+
+		// Releases the ad: it drops its handlers and raises no more events.
+		public void Destroy()
+		{
+			OnAdLoaded = OnAdOpening = OnAdClosed = OnAdLeavingApplication = null;
+			OnAdFailedToLoad = null;
+		}
 	}
 
 	public class AdRequest

@@ -46,6 +46,18 @@ public class GarageScriptTests
 	}
 
 	[Fact]
+	public void ClosingReleasesTheShownAdAndTheOneLoadedMeanwhile()
+	{
+		var garage = Started();
+		var shown = garage.interstitial;
+		Printed(() => shown.OnAdOpening(shown, EventArgs.Empty));
+		var loaded = garage.interstitial;
+		Printed(() => shown.OnAdClosed(shown, EventArgs.Empty));
+		Assert.Null(shown.OnAdClosed);
+		Assert.Null(loaded.OnAdOpening);
+	}
+
+	[Fact]
 	public void FailedLoadAndLeavingAreLoggedAndKeepTheAd()
 	{
 		var garage = Started();
